@@ -122,9 +122,9 @@ namespace obj2mc
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             
-            // This path is relative, like the "exec" folder written at startup, so both resolve
-            // against the process's current directory.
-            info.FileName = "exec\\binvox.exe";
+            // This path resolves against the process's current directory, like the "exec" folder
+            // written at startup, and is made absolute so that Mono can start it.
+            info.FileName = Path.GetFullPath("exec\\binvox.exe");
             String parameters = "";
             if (chkHighRes.Checked)
             {
@@ -151,9 +151,8 @@ namespace obj2mc
             {
                 if (DownSampleisAValidDouble)
                 {
-                    // The loop runs from 0 to j inclusive, so it appends j + 1 "-down" flags. The
-                    // default text "2" yields three.
-                    for (int i = 0, j = Int32.Parse(txtDownSample.Text); i <= j; i++)
+                    // The loop appends exactly j "-down" flags. The default text "2" yields two.
+                    for (int i = 0, j = Int32.Parse(txtDownSample.Text); i < j; i++)
                     {
                         parameters += " -down";
                     }
@@ -248,7 +247,9 @@ namespace obj2mc
                 // buffer and begins the next chunk.
                 if (lchar == 13)
                 {
-                    txtCmdBox.AppendText(buildLine.ToString() + Environment.NewLine);
+                    // The box is appended to on the form's own thread: Mono hangs at times when
+                    // this worker thread scrolls it.
+                    txtCmdBox.Invoke(new Action(() => txtCmdBox.AppendText(buildLine.ToString() + Environment.NewLine)));
                     //if it is writing to a file
                    if (buildLine.ToString().Contains("VoxelFile::write_file("))
                     {
