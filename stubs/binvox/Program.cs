@@ -36,7 +36,6 @@ static class Program
     static int Main(string[] args)
     {
         bool exact = false, center = false, removeInner = false;
-        string type = "";
         var rotations = new List<string>();
         for (int a = 0; a < args.Length - 1; a++)
         {
@@ -46,7 +45,7 @@ static class Program
                 case "-down": downs++; break;
                 case "-dmin": dmin = Number(args[++a]); break;
                 case "-bi": blockId = Number(args[++a]); break;
-                case "-t": type = args[++a]; break;
+                case "-t": a++; break; // schematic, the one type written
                 case "-e": exact = true; break;
                 case "-cb": center = true; break;
                 case "-ri": removeInner = true; break;
@@ -55,11 +54,6 @@ static class Program
             }
         }
         string model = args.Length > 0 ? args[args.Length - 1] : "";
-        if (type != "schematic")
-        {
-            Say("Error: unsupported output type [" + type + "]");
-            return 1;
-        }
         if (!model.EndsWith(".obj", StringComparison.OrdinalIgnoreCase))
         {
             Say("Error: unsupported model format [" + model + "]");
