@@ -15,6 +15,7 @@ namespace obj2mc.Tests
     {
         readonly string folder = Path.Combine(Path.GetTempPath(), "obj2mc-" + Guid.NewGuid().ToString("N"));
         readonly Main main;
+        readonly byte[] embedded = ReadAll(typeof(Main).Assembly.GetManifestResourceStream("obj2mc.binvox.exe"));
 
         // The form as Program builds it, shown, in a folder of its own where it writes "exec".
         public MainTests()
@@ -23,7 +24,6 @@ namespace obj2mc.Tests
             Environment.CurrentDirectory = folder;
             main = new Main();
             main.Show();
-            var embedded = ReadAll(typeof(Main).Assembly.GetManifestResourceStream("obj2mc.binvox.exe"));
             for (int i = 0; i < 100 && !(File.Exists("exec/binvox.exe") && new FileInfo("exec/binvox.exe").Length == embedded.Length); i++)
                 Thread.Sleep(100);
         }
@@ -133,7 +133,6 @@ namespace obj2mc.Tests
             Assert.NotNull(main.Icon);
             Assert.StartsWith("<b>Credits:</b>", Find<Panel>("panelEx4").Text);
             Assert.Contains("block", Find<Panel>("panelEx2").Text);
-            var embedded = ReadAll(typeof(Main).Assembly.GetManifestResourceStream("obj2mc.binvox.exe"));
             Assert.Equal(embedded, File.ReadAllBytes("exec/binvox.exe"));
         }
 
