@@ -244,8 +244,7 @@ static class Program
                 BigEndian(nbt, n, 2);
             }
             Tag(nbt, 8, "Materials");
-            BigEndian(nbt, 5, 2);
-            nbt.Write(Encoding.ASCII.GetBytes("Alpha"));
+            Text(nbt, "Alpha");
             Tag(nbt, 7, "Blocks");
             BigEndian(nbt, blocks.Length, 4);
             nbt.Write(blocks);
@@ -267,8 +266,14 @@ static class Program
     static void Tag(BinaryWriter nbt, byte type, string name)
     {
         nbt.Write(type);
-        BigEndian(nbt, name.Length, 2);
-        nbt.Write(Encoding.ASCII.GetBytes(name));
+        Text(nbt, name);
+    }
+
+    // An NBT string: its length, then its bytes.
+    static void Text(BinaryWriter nbt, string text)
+    {
+        BigEndian(nbt, text.Length, 2);
+        nbt.Write(Encoding.ASCII.GetBytes(text));
     }
 
     static void BigEndian(BinaryWriter nbt, int value, int bytes)
