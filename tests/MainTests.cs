@@ -116,7 +116,9 @@ namespace obj2mc.Tests
         // Reads the schematic's sizes and blocks, indexed (y * Length + z) * Width + x.
         static (int width, int height, int length, byte[] blocks) Schematic(string path)
         {
-            var nbt = ReadAll(new GZipStream(File.OpenRead(path), CompressionMode.Decompress));
+            byte[] nbt;
+            using (var file = new GZipStream(File.OpenRead(path), CompressionMode.Decompress))
+                nbt = ReadAll(file);
             string text = Encoding.GetEncoding(28591).GetString(nbt);
             Func<string, int> at = name => text.IndexOf(name, StringComparison.Ordinal) + name.Length;
             Func<string, int> size = name => nbt[at(name)] << 8 | nbt[at(name) + 1];
