@@ -23,10 +23,11 @@ namespace obj2mc
         {
             InitializeComponent();
             // The bundled executables are extracted on a background thread at startup.
-            // "exec\binvox.exe" must exist before a conversion starts.
-            Thread t = new Thread(new ThreadStart(RunIt));
-            t.Start();
+            // "exec\binvox.exe" must exist before a conversion starts: DoWOrk waits for it.
+            extract = new Thread(new ThreadStart(RunIt));
+            extract.Start();
         }
+        Thread extract;
 
         private void labelX1_Click(object sender, EventArgs e)
         {
@@ -40,8 +41,10 @@ namespace obj2mc
             {
                 try
                 {
-                    if (openOBJ.OpenFile() != null)
+                    Stream stream = openOBJ.OpenFile();
+                    if (stream != null)
                     {
+                        stream.Close();
                         txtInput.Text = openOBJ.FileName;
                     }
                 }
@@ -77,7 +80,15 @@ namespace obj2mc
                     // shorter new file would otherwise keep stale trailing bytes.
                     if (fi.Exists)
                     {
-                        fi.Delete();
+                        try
+                        {
+                            fi.Delete();
+                        }
+                        catch (UnauthorizedAccessException)
+                        {
+                            // A running instance holds the file, which then stays as it is.
+                            continue;
+                        }
                     }
                     FileStream outputStream = fi.OpenWrite();
                     Stream inputStream = asm.GetManifestResourceStream(resource);
@@ -102,11 +113,10 @@ namespace obj2mc
 
         public void DoWOrk()
         {
-            double UnusedDouble;
-            // The resolution and block ID are only checked as doubles, and the raw text is passed
-            // on. "1.5" is accepted as it stands.
-            bool HighResIsAValidDouble = double.TryParse(txtHighQuality.Text, out UnusedDouble);
-            bool BlockIDisAValidDouble = double.TryParse(txtBlockId.Text, out UnusedDouble);
+            int UnusedDouble;
+            // The resolution and block ID are passed on as typed, so they must be integers.
+            bool HighResIsAValidDouble = int.TryParse(txtHighQuality.Text, out UnusedDouble);
+            bool BlockIDisAValidDouble = int.TryParse(txtBlockId.Text, out UnusedDouble);
             int DownSampleCount;
             // A valid integer here guarantees that the Int32.Parse in the downsample loop
             // succeeds.
@@ -234,6 +244,7 @@ namespace obj2mc
             info.CreateNoWindow = true;
 
             cmd.StartInfo = info;
+            extract.Join();
             cmd.Start();
             StreamReader resultReader = cmd.StandardOutput;
             // Output is read one character at a time until Read returns -1 at end of stream. Each
