@@ -142,6 +142,9 @@ namespace obj2mc.Tests
         public void ChooseModelPutsItsPathInTheInputBox()
         {
             string model = Model("chosen.obj", Cube);
+            // Mono's dialog opens in the folder last chosen, which an earlier run has deleted.
+            var dialog = (FileDialog)typeof(Main).GetField("openOBJ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+            dialog.InitialDirectory = folder;
             var messages = Answer(Find<Button>("btnLoadObj").PerformClick, model);
             Assert.Empty(messages);
             Assert.Equal(model, Find<TextBox>("txtInput").Text);
