@@ -23,7 +23,7 @@ namespace obj2mc
         {
             InitializeComponent();
             // The bundled executables are extracted on a background thread at startup.
-            // "exec\binvox.exe" must exist before a conversion starts: DoWOrk waits for it.
+            // "exec\binvox.exe" must exist before a conversion starts: DoWork waits for it.
             extract = new Thread(new ThreadStart(RunIt));
             extract.Start();
         }
@@ -106,12 +106,12 @@ namespace obj2mc
 
         private void btnConvert_Click(object sender, EventArgs e)
         {
-            Thread t = new Thread(new ThreadStart(DoWOrk));
+            Thread t = new Thread(new ThreadStart(DoWork));
             t.Start();
 
         }
 
-        public void DoWOrk()
+        public void DoWork()
         {
             int UnusedDouble;
             // The resolution and block ID are passed on as typed, so they must be integers.

@@ -110,7 +110,7 @@ namespace obj2mc.Tests
             Find<TextBox>("txtDownSample").Text = downsample;
             Find<TextBox>("txtBlockId").Text = blockId;
             Find<TextBox>("txtCmdBox").Text = "";
-            return Answer(main.DoWOrk);
+            return Answer(main.DoWork);
         }
 
         // Reads the schematic's sizes and blocks, indexed (y * Length + z) * Width + x.
