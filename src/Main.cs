@@ -113,14 +113,14 @@ namespace obj2mc
 
         public void DoWork()
         {
-            int UnusedDouble;
+            int UnusedInteger;
             // The resolution and block ID are passed on as typed, so they must be integers.
-            bool HighResIsAValidDouble = int.TryParse(txtHighQuality.Text, out UnusedDouble);
-            bool BlockIDisAValidDouble = int.TryParse(txtBlockId.Text, out UnusedDouble);
+            bool HighResIsAValidInteger = int.TryParse(txtHighQuality.Text, out UnusedInteger);
+            bool BlockIDisAValidInteger = int.TryParse(txtBlockId.Text, out UnusedInteger);
             int DownSampleCount;
             // A valid integer here guarantees that the Int32.Parse in the downsample loop
             // succeeds.
-            bool DownSampleisAValidDouble = int.TryParse(txtDownSample.Text, out DownSampleCount);
+            bool DownSampleisAValidInteger = int.TryParse(txtDownSample.Text, out DownSampleCount);
             //used to measure time it took to process
 
             Stopwatch stopWatch = new Stopwatch();
@@ -142,7 +142,7 @@ namespace obj2mc
                 // default.
                 if (txtHighQuality.Text.Length > 0)
                 {
-                    if (HighResIsAValidDouble)
+                    if (HighResIsAValidInteger)
                         parameters += " -d " + txtHighQuality.Text;
                     else
                     {
@@ -159,7 +159,7 @@ namespace obj2mc
 
             if (chkDownSample.Checked)
             {
-                if (DownSampleisAValidDouble)
+                if (DownSampleisAValidInteger)
                 {
                     // The loop appends exactly j "-down" flags. The default text "2" yields two.
                     for (int i = 0, j = Int32.Parse(txtDownSample.Text); i < j; i++)
@@ -216,7 +216,7 @@ namespace obj2mc
             // An empty or unparsable block ID falls back to 1.
             if (txtBlockId.Text.Length > 0)
             {
-                if (BlockIDisAValidDouble)
+                if (BlockIDisAValidInteger)
                 {
                     parameters += " -bi " + txtBlockId.Text;
                 }
