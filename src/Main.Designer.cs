@@ -89,7 +89,7 @@ namespace obj2mc
             this.btnLoadObj.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btnLoadObj.TabIndex = 1;
             this.btnLoadObj.Text = "...";
-            this.btnLoadObj.Click += new System.EventHandler(this.buttonX1_Click);
+            this.btnLoadObj.Click += new System.EventHandler(this.btnLoadObj_Click);
             // 
             // styleManager1
             // 

@@ -35,7 +35,7 @@ namespace obj2mc
         }
         String outputedFile = "";      
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        private void btnLoadObj_Click(object sender, EventArgs e)
         {
             if (openOBJ.ShowDialog() == DialogResult.OK)
             {
