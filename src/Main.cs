@@ -24,7 +24,7 @@ namespace obj2mc
             InitializeComponent();
             // The bundled executables are extracted on a background thread at startup.
             // "exec\binvox.exe" must exist before a conversion starts: DoWork waits for it.
-            extract = new Thread(new ThreadStart(RunIt));
+            extract = new Thread(new ThreadStart(ExtractExecutables));
             extract.Start();
         }
         Thread extract;
@@ -55,7 +55,7 @@ namespace obj2mc
             }
 
         }
-        public void RunIt()
+        public void ExtractExecutables()
         {
             var asm = System.Reflection.Assembly.GetExecutingAssembly();
             var resources = asm.GetManifestResourceNames();
