@@ -94,7 +94,7 @@ namespace obj2mc
                     Stream inputStream = asm.GetManifestResourceStream(resource);
                     var buffer = new byte[4096];
                     int bytesRead;
-                    while ((bytesRead = inputStream.Read(buffer, 0, 4096)) > 0)
+                    while ((bytesRead = inputStream.Read(buffer, 0, buffer.Length)) > 0)
                     {
                         outputStream.Write(buffer, 0, bytesRead);
                     }
